@@ -97,6 +97,7 @@ namespace KpMuhuart
             this.kpmSaveMuhurat = new System.Windows.Forms.Button();
             this.kpmMuhuratName = new System.Windows.Forms.TextBox();
             this.kpmLoadMuhurat = new System.Windows.Forms.Button();
+            this.kpmNewMuhurat = new System.Windows.Forms.Button();
             this.kpmDataInfo = new System.Windows.Forms.Label();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.panel01 = new System.Windows.Forms.Panel();
@@ -346,6 +347,7 @@ namespace KpMuhuart
             this.groupBox1.Controls.Add(this.kpmSaveMuhurat);
             this.groupBox1.Controls.Add(this.kpmMuhuratName);
             this.groupBox1.Controls.Add(this.kpmLoadMuhurat);
+            this.groupBox1.Controls.Add(this.kpmNewMuhurat);
             this.groupBox1.Location = new System.Drawing.Point(3, 11);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(274, 125);
@@ -380,6 +382,16 @@ namespace KpMuhuart
             this.kpmLoadMuhurat.Text = "Load";
             this.kpmLoadMuhurat.UseVisualStyleBackColor = true;
             this.kpmLoadMuhurat.Click += new System.EventHandler(this.kpmLoadMuhurat_Click);
+            // 
+            // kpmNewMuhurat
+            // 
+            this.kpmNewMuhurat.Location = new System.Drawing.Point(113, 68);
+            this.kpmNewMuhurat.Name = "kpmNewMuhurat";
+            this.kpmNewMuhurat.Size = new System.Drawing.Size(49, 39);
+            this.kpmNewMuhurat.TabIndex = 66;
+            this.kpmNewMuhurat.Text = "New";
+            this.kpmNewMuhurat.UseVisualStyleBackColor = true;
+            this.kpmNewMuhurat.Click += new System.EventHandler(this.kpmNewMuhurat_Click);
             // 
             // kpmDataInfo
             // 
@@ -1996,6 +2008,7 @@ namespace KpMuhuart
 		private System.Windows.Forms.Button kpmSaveMuhurat;
         private System.Windows.Forms.TextBox kpmMuhuratName;
         private System.Windows.Forms.Button kpmLoadMuhurat;
+        private System.Windows.Forms.Button kpmNewMuhurat;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.ContextMenuStrip kpmNotesPopupMenu;
         private System.Windows.Forms.ToolStripMenuItem NotesMenuCut;
