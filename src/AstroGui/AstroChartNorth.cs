@@ -40,7 +40,8 @@ namespace AstroGui
             {
                 int sign = (ascSign + house) % 12;
                 String text = (sign + 1) + "\n" + AstroChartSouth.SignText(pChart, sign);
-                g.DrawString(text, fnt, Brushes.Black, new PointF(x0 + houseX[house] * side, y0 + houseY[house] * side), centre);
+                g.DrawString(text, fnt, Brushes.Black, new RectangleF(x0 + (houseX[house] - 0.125f) * side,
+                    y0 + (houseY[house] - 0.125f) * side, side / 4, side / 4), centre);
             }
             g.DrawString(AstroChartSouth.MomentText(pChart), fnt, Brushes.Black,
                 new RectangleF(x0 + side + 10, y0 + 10, Math.Max(r.Right - x0 - side - 20, 10), side - 20));

@@ -47,3 +47,30 @@ namespace KpMuhuart.Tests
         }
     }
 }
+
+namespace KpMuhuart.Tests
+{
+    /// <summary>Answers the next file dialog that the form opens with a file name, as a user types it.</summary>
+    sealed class DialogAnswer : IDisposable
+    {
+        readonly Timer timer = new Timer();
+
+        public DialogAnswer(FileDialog dialog, String fileName)
+        {
+            timer.Interval = 300;
+            timer.Tick += delegate
+            {
+                timer.Stop();
+                BindingFlags any = BindingFlags.Instance | BindingFlags.NonPublic;
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", any).GetValue(dialog)).Text = fileName;
+                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", any).Invoke(dialog, new Object[] { null, EventArgs.Empty });
+            };
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
+    }
+}
