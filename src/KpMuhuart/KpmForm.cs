@@ -146,9 +146,9 @@ public partial class KpmForm : System.Windows.Forms.Form
         {
             System.Windows.Forms.IDataObject iData = null;
             iData = System.Windows.Forms.Clipboard.GetDataObject();
-            // Paste is offered only when the clipboard holds text. PasteDTPE is enabled whatever
-            // the clipboard holds.
-            NotesMenuPaste.Enabled = iData.GetDataPresent(System.Windows.Forms.DataFormats.Text);
+            // Paste is offered only when the clipboard holds text; an empty clipboard gives no data
+            // object. PasteDTPE is enabled whatever the clipboard holds.
+            NotesMenuPaste.Enabled = iData != null && iData.GetDataPresent(System.Windows.Forms.DataFormats.Text);
             if (kpmRtfNotes.SelectionLength == 0)
             {
                 NotesMenuCut.Enabled = false;

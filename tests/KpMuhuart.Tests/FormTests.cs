@@ -254,11 +254,20 @@ namespace KpMuhuart.Tests
             using (KpmForm form = Open())
             {
                 RichTextBox notes = Find<RichTextBox>(form, "kpmRtfNotes");
+                ContextMenuStrip menu = notes.ContextMenuStrip;
+                Clipboard.Clear();
+                Call(form, "kpmNotesPopupMenu_Opening", menu, new System.ComponentModel.CancelEventArgs());
+                Assert.False(menu.Items["NotesMenuPaste"].Enabled);
+                Assert.False(menu.Items["NotesMenuCut"].Enabled);
                 Find<DateTimePicker>(form, "kpmResultsSubTime").Value = Day.AddHours(7);
                 Call(form, "NotesMenuPasteDTPE_Click", null, EventArgs.Empty);
                 Assert.Equal("Date: 13-12-2026  Time: 07:00:00  Place: Rakhial, Ahmedabad, Gujarat, India  Event: Marriage", notes.Text.Trim());
                 notes.Select(0, 5);
+                Call(form, "kpmNotesPopupMenu_Opening", menu, new System.ComponentModel.CancelEventArgs());
+                Assert.True(menu.Items["NotesMenuCut"].Enabled);
                 Call(form, "NotesMenuCut_Click", null, EventArgs.Empty);
+                Call(form, "kpmNotesPopupMenu_Opening", menu, new System.ComponentModel.CancelEventArgs());
+                Assert.True(menu.Items["NotesMenuPaste"].Enabled);
                 Assert.StartsWith(" 13-12-2026", notes.Text);
                 notes.Select(notes.TextLength, 0);
                 Call(form, "NotesMenuPaste_Click", null, EventArgs.Empty);
