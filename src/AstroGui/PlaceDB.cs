@@ -143,14 +143,22 @@ namespace AstroGui
             SaveAndList("Added " + row["Name"]);
         }
 
-        public void ModifyPlace()
+        /// <summary>The place chosen in the Places List; null, with a message, when there is none.</summary>
+        DataRow ChosenRow()
         {
             if (cPlaceListDB.SelectedIndex < 0)
             {
                 cInfoDB.Text = "Select a place from the Places List";
-                return;
+                return null;
             }
-            DataRow row = (DataRow)listRows[cPlaceListDB.SelectedIndex];
+            return (DataRow)listRows[cPlaceListDB.SelectedIndex];
+        }
+
+        public void ModifyPlace()
+        {
+            DataRow row = ChosenRow();
+            if (row == null)
+                return;
             if (!FillRow(row))
                 return;
             SaveAndList("Modified " + row["Name"]);
@@ -158,12 +166,9 @@ namespace AstroGui
 
         public void DeletePlace()
         {
-            if (cPlaceListDB.SelectedIndex < 0)
-            {
-                cInfoDB.Text = "Select a place from the Places List";
+            DataRow row = ChosenRow();
+            if (row == null)
                 return;
-            }
-            DataRow row = (DataRow)listRows[cPlaceListDB.SelectedIndex];
             String name = row["Name"].ToString();
             pGetPlace.placeTable.Rows.Remove(row);
             SaveAndList("Deleted " + name);
@@ -171,12 +176,9 @@ namespace AstroGui
 
         public void UpdateDefaultPlace()
         {
-            if (cPlaceListDB.SelectedIndex < 0)
-            {
-                cInfoDB.Text = "Select a place from the Places List";
+            DataRow row = ChosenRow();
+            if (row == null)
                 return;
-            }
-            DataRow row = (DataRow)listRows[cPlaceListDB.SelectedIndex];
             pBaseSettings.defPlaceName = row["Name"] + ", " + row["State"] + ", " + row["Country"];
             pBaseSettings.defLatitude = row["Latitude"].ToString();
             pBaseSettings.defLatDir = row["LatDir"].ToString();
