@@ -65,13 +65,18 @@ namespace AstroGui
                 box.SelectedItem = sel;
         }
 
-        /// <summary>The places of the chosen country and state whose name starts with the text.</summary>
+        /// <summary>True for a place of the chosen country and state whose name starts with the text.</summary>
+        public Boolean Matches(DataRow row, ComboBox country, ComboBox state, String text)
+        {
+            return row["Country"].Equals(country.SelectedItem) && row["State"].Equals(state.SelectedItem)
+                && row["Name"].ToString().StartsWith(text, StringComparison.OrdinalIgnoreCase);
+        }
+
         public DataTable FindPlaces(ComboBox country, ComboBox state, String text)
         {
             DataTable found = placeTable.Clone();
             foreach (DataRow row in placeTable.Rows)
-                if (row["Country"].Equals(country.SelectedItem) && row["State"].Equals(state.SelectedItem)
-                    && row["Name"].ToString().StartsWith(text, StringComparison.OrdinalIgnoreCase))
+                if (Matches(row, country, state, text))
                     found.ImportRow(row);
             return found;
         }

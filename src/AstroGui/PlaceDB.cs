@@ -68,8 +68,7 @@ namespace AstroGui
             cPlaceListDB.Items.Clear();
             listRows.Clear();
             foreach (DataRow row in pGetPlace.placeTable.Rows)
-                if (row["Country"].Equals(cCountryDB.SelectedItem) && row["State"].Equals(cStateDB.SelectedItem)
-                    && row["Name"].ToString().StartsWith(cPlaceDB.Text, StringComparison.OrdinalIgnoreCase))
+                if (pGetPlace.Matches(row, cCountryDB, cStateDB, cPlaceDB.Text))
                 {
                     listRows.Add(row);
                     cPlaceListDB.Items.Add(row["Name"]);

@@ -68,7 +68,6 @@ namespace KpMuhuart
             nLagnaItems = tr.lagnaStart.Length;
             lagnaList = tr.lagnaStart;
             lagnaFilterList = new bool[nLagnaItems];
-            subStart = -1;
             kpmAnalysisLagna.Rows.Clear();
             for (int l = 0; l < nLagnaItems; l++)
             {
