@@ -85,6 +85,10 @@ namespace KpMuhuart
                 kpmAnalysisInfo.Rows.Add(line);
             UpdateAnalysisSubTable(0);
             UpdateResultsSubTable();
+            // The Results tab shows the first chosen muhurat, or the From date at the From time.
+            kpmResultsSubTime.Value = kpmDateFr.Value.Date + kpmTimeFr.Value.TimeOfDay;
+            UpdateResultsSubSelection(0);
+            UpdateMuhuratChartAnalysis();
             kpmDataInfo.Text = nLagnaItems + " lagna rows, " + subList.Length + " sub periods, " + nYes + " chosen.";
         }
 
@@ -94,6 +98,7 @@ namespace KpMuhuart
             if (selInd < 0 || selInd >= nLagnaItems)
             {
                 subStart = -1;
+                kpmAnalysisSubLabel.Text = "Sub level analysis";
                 return;
             }
             sLagnaSub[] subs = ((sLagnaTransit)pTransit).subList;

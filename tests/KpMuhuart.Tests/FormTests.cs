@@ -65,6 +65,19 @@ namespace KpMuhuart.Tests
                 Assert.Equal(nYes, Find<DataGridView>(form, "kpmResultsSub").Rows.Count - 1);
                 Assert.Equal(nRows + " lagna rows, " + subList.Length + " sub periods, " + nYes + " chosen.", Find<Label>(form, "kpmDataInfo").Text);
                 Assert.Equal(4, Find<DataGridView>(form, "kpmAnalysisInfo").Rows.Count - 1);
+                DataGridView results = Find<DataGridView>(form, "kpmResultsSub");
+                Label status = Find<Label>(form, "kpmResultsInfo");
+                Assert.Equal(results.Rows[0].Cells[0].Value + " " + results.Rows[0].Cells[1].Value + ": Y", status.Text);
+                // A second Show with no sub periods, so none chosen: the From date at the From time.
+                Find<DateTimePicker>(form, "kpmDateFr").Value = Day.AddDays(23);
+                Find<DateTimePicker>(form, "kpmDateTo").Value = Day.AddDays(23);
+                Find<DateTimePicker>(form, "kpmTimeFr").Value = Day.AddHours(9);
+                Find<DateTimePicker>(form, "kpmTimeTo").Value = Day.AddHours(8);
+                Find<Button>(form, "Show").PerformClick();
+                Assert.Equal("0 lagna rows, 0 sub periods, 0 chosen.", Find<Label>(form, "kpmDataInfo").Text);
+                Assert.StartsWith("05-01-2027 09:00:00: ", status.Text);
+                Assert.Equal(Day.AddDays(23).AddHours(9), ((EphCalcPlanet)Field(form, "pChart")).localTime);
+                Assert.Equal("Sub level analysis", Find<Label>(form, "kpmAnalysisSubLabel").Text);
             }
         }
 
