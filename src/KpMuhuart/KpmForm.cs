@@ -63,8 +63,8 @@ public partial class KpmForm : System.Windows.Forms.Form
             cVal = cVal.ToUpper();
             kpmAnalysisSub.Rows[rInd].Cells[cInd].Value = cVal;
             // Marks are stored in subList at subStart + rInd as 1 for Y, -1 for N and 0 for
-            // anything else, including an empty cell. The match ignores case, and the cell already
-            // holds the upper-cased text.
+            // anything else, including an empty cell, which loses its colour. The match ignores
+            // case, and the cell already holds the upper-cased text.
             if (String.Compare(cVal, "Y", true) == 0)
             {
                 subList[subStart + rInd] = 1;
@@ -76,6 +76,7 @@ public partial class KpmForm : System.Windows.Forms.Form
             else
             {
                 subList[subStart + rInd] = 0;
+                kpmAnalysisSub.Rows[rInd].Cells[cInd].Style.BackColor = Color.Empty;
             }
             if (String.Compare(cVal, "Y", true) == 0)
             {
@@ -238,7 +239,7 @@ public partial class KpmForm : System.Windows.Forms.Form
             xWriter.WriteAttributeString("TimeZone", fVal);
             iVal2 = kpmTzUT.SelectedIndex;
             xWriter.WriteAttributeString("TimeZoneDir", iVal2.ToString("00"));
-            xWriter.WriteAttributeString("EventName", kpmEventName.SelectedItem.ToString());
+            xWriter.WriteAttributeString("EventName", Convert.ToString(kpmEventName.SelectedItem));
 
             xWriter.WriteEndElement();
             xWriter.Flush();
@@ -332,6 +333,7 @@ public partial class KpmForm : System.Windows.Forms.Form
             // The bitmap height is the chart height plus the caption height. For example, a
             // 400-pixel chart with a 26-pixel caption gives 426.
             clipBitmap = new Bitmap(dg.ClientSize.Width, dg.ClientSize.Height + tempSize.Height, myGraphics);
+            myGraphics.Dispose();
             {
                 System.Drawing.Size local1 = dg.ClientSize;
                 // The caption is cut to the chart width so it cannot draw past the bitmap edge.
@@ -381,6 +383,7 @@ public partial class KpmForm : System.Windows.Forms.Form
             dg.Size = pSize;
             myGraphics = dg.CreateGraphics();
             clipBitmap = new Bitmap(dg.ClientSize.Width, dg.ClientSize.Height + tempSize.Height, myGraphics);
+            myGraphics.Dispose();
             {
                 System.Drawing.Size local1 = dg.ClientSize;
                 int x = System.Math.Min(local1.Width, tempSize.Width);

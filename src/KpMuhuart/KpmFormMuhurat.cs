@@ -225,7 +225,9 @@ namespace KpMuhuart
             kpmLongDir.SelectedIndex = Convert.ToInt32(xData.GetAttribute("LongitudeDir"));
             kpmTimeZone.Value = kpmTimeZone.Value.Date + TimeSpan.Parse(xData.GetAttribute("TimeZone"));
             kpmTzUT.SelectedIndex = Convert.ToInt32(xData.GetAttribute("TimeZoneDir"));
-            kpmEventName.SelectedItem = xData.GetAttribute("EventName");
+            // An event that the list does not hold leaves the chosen event as it is.
+            if (kpmEventName.Items.Contains(xData.GetAttribute("EventName")))
+                kpmEventName.SelectedItem = xData.GetAttribute("EventName");
             // The notes beside it, with the same three-character swap as Save.
             fName = fName.Substring(0, fName.Length - 3) + "rtf";
             if (File.Exists(fName))

@@ -258,6 +258,14 @@ namespace KpMuhuart.Tests
                 Assert.Equal(new TimeSpan(5, 30, 0), Find<DateTimePicker>(form, "kpmTimeZone").Value.TimeOfDay);
                 Assert.Equal("Entering a new house", Find<ComboBox>(form, "kpmEventName").Text);
                 Assert.Equal("Call on Monday", Find<RichTextBox>(form, "kpmRtfNotes").Text.Trim());
+
+                // A file naming an event that the list does not hold loads, keeping the chosen event.
+                File.WriteAllText(file, File.ReadAllText(file).Replace("Entering a new house", "Naming a ship"));
+                Find<RichTextBox>(form, "kpmRtfNotes").Text = "";
+                using (new DialogAnswer((FileDialog)Field(form, "kpmOpenFileDlg"), file))
+                    Find<Button>(form, "kpmLoadMuhurat").PerformClick();
+                Assert.Equal("Entering a new house", Find<ComboBox>(form, "kpmEventName").Text);
+                Assert.Equal("Call on Monday", Find<RichTextBox>(form, "kpmRtfNotes").Text.Trim());
             }
         }
 
