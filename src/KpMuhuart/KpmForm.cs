@@ -19,15 +19,12 @@ public partial class KpmForm : System.Windows.Forms.Form
         /// </summary>
         void kpmAnalysisLagna_RowHeaderMouseClick(System.Object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
-            int selInd = 0;
-            selInd = e.RowIndex;
-            UpdateAnalysisSubTable(selInd);
+            UpdateAnalysisSubTable(e.RowIndex);
         }
 
         void kpmResultsChart_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
-            Graphics g = null;
-            g = e.Graphics;
+            Graphics g = e.Graphics;
             Rectangle r = kpmResultsChart.ClientRectangle;
             // Only 1 selects the South chart; every other value draws the North chart.
             if (chartStyle == 1)
@@ -38,18 +35,13 @@ public partial class KpmForm : System.Windows.Forms.Form
 
         void kpmResultsSub_RowHeaderMouseClick(System.Object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
-            int selInd = 0;
-            selInd = e.RowIndex;
-            UpdateResultsSubSelection(selInd);
+            UpdateResultsSubSelection(e.RowIndex);
         }
 
         void kpmAnalysisSub_CellEndEdit(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
-            int rInd = 0;
-            int cInd;
-            String cVal = null;
-            rInd = e.RowIndex;
-            cInd = e.ColumnIndex;
+            int rInd = e.RowIndex;
+            int cInd = e.ColumnIndex;
             // A negative subStart means no sub range is loaded, and rows past subEnd have no slot
             // in subList. Either way the typed value is wiped so the grid never shows a mark that
             // was not stored.
@@ -58,8 +50,7 @@ public partial class KpmForm : System.Windows.Forms.Form
                 kpmAnalysisSub.Rows[rInd].Cells[cInd].Value = "";
                 return;
             }
-            cVal = "";
-            cVal = Convert.ToString(kpmAnalysisSub.Rows[rInd].Cells[cInd].Value);
+            String cVal = Convert.ToString(kpmAnalysisSub.Rows[rInd].Cells[cInd].Value);
             cVal = cVal.ToUpper();
             kpmAnalysisSub.Rows[rInd].Cells[cInd].Value = cVal;
             // Marks are stored in subList at subStart + rInd as 1 for Y, -1 for N and 0 for
@@ -80,13 +71,11 @@ public partial class KpmForm : System.Windows.Forms.Form
             }
             if (String.Compare(cVal, "Y", true) == 0)
             {
-                Color cGreen = Color.Green;
-                kpmAnalysisSub.Rows[rInd].Cells[cInd].Style.BackColor = cGreen;
+                kpmAnalysisSub.Rows[rInd].Cells[cInd].Style.BackColor = Color.Green;
             }
             if (String.Compare(cVal, "N", true) == 0)
             {
-                Color cRed = Color.Red;
-                kpmAnalysisSub.Rows[rInd].Cells[cInd].Style.BackColor = cRed;
+                kpmAnalysisSub.Rows[rInd].Cells[cInd].Style.BackColor = Color.Red;
             }
             // The results list is rebuilt after every edit so it always matches subList.
             UpdateResultsSubTable();
@@ -94,22 +83,20 @@ public partial class KpmForm : System.Windows.Forms.Form
 
         void kpmResultsPrintSub_Click(object sender, System.EventArgs e)
         {
-            PrintMain prnMain = null;
             kpmResultsInfo.Text = "Printing..";
             // Refresh paints the status text now, because printing runs on the UI thread and the
             // label would not repaint until it returns.
             kpmResultsInfo.Refresh();
-            prnMain = new PrintMain();
+            PrintMain prnMain = new PrintMain();
             prnMain.PrintSub(pChart, pTransit, subList, false);
             kpmResultsInfo.Text = "Ready.";
         }
 
         void kpmResultsPrintSubYes_Click(object sender, System.EventArgs e)
         {
-            PrintMain prnMain = null;
             kpmResultsInfo.Text = "Printing..";
             kpmResultsInfo.Refresh();
-            prnMain = new PrintMain();
+            PrintMain prnMain = new PrintMain();
             // This handler differs from the Print Sub handler only in the final flag passed to
             // PrintSub.
             prnMain.PrintSub(pChart, pTransit, subList, true);
@@ -118,16 +105,12 @@ public partial class KpmForm : System.Windows.Forms.Form
 
         void kpmAnalysisLagna_RowEnter(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
-            int selInd = 0;
-            selInd = e.RowIndex;
-            UpdateAnalysisSubTable(selInd);
+            UpdateAnalysisSubTable(e.RowIndex);
         }
 
         void kpmResultsSub_RowEnter(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
-            int selInd = 0;
-            selInd = e.RowIndex;
-            UpdateResultsSubSelection(selInd);
+            UpdateResultsSubSelection(e.RowIndex);
         }
 
         void kpmOptionsChartStyle_SelectedIndexChanged(System.Object sender, System.EventArgs e)
@@ -145,8 +128,7 @@ public partial class KpmForm : System.Windows.Forms.Form
 
         void kpmNotesPopupMenu_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            System.Windows.Forms.IDataObject iData = null;
-            iData = System.Windows.Forms.Clipboard.GetDataObject();
+            System.Windows.Forms.IDataObject iData = System.Windows.Forms.Clipboard.GetDataObject();
             // Paste is offered only when the clipboard holds text; an empty clipboard gives no data
             // object. PasteDTPE is enabled whatever the clipboard holds.
             NotesMenuPaste.Enabled = iData != null && iData.GetDataPresent(System.Windows.Forms.DataFormats.Text);
@@ -189,28 +171,20 @@ public partial class KpmForm : System.Windows.Forms.Form
 
         void kpmSaveMuhurat_Click(System.Object sender, System.EventArgs e)
         {
-            System.Xml.XmlTextWriter xWriter = null;
             String fVal = null;
-            String fName = null;
-            xWriter = null;
-            fVal = null;
             // The default file name is the muhurat name plus ".dat", offered in the Data folder
             // under the program's start directory.
             kpmSaveFileDlg.FileName = kpmMuhuratName.Text + ".dat";
             kpmSaveFileDlg.InitialDirectory = Application.StartupPath + "\\Data";
             if (kpmSaveFileDlg.ShowDialog() != DialogResult.OK)
                 return;
-            fName = kpmSaveFileDlg.FileName;
-            xWriter = new System.Xml.XmlTextWriter(fName, null);
+            String fName = kpmSaveFileDlg.FileName;
+            System.Xml.XmlTextWriter xWriter = new System.Xml.XmlTextWriter(fName, null);
             xWriter.Formatting = System.Xml.Formatting.Indented;
             xWriter.WriteStartDocument();
             xWriter.WriteStartElement("MuhuratData");
             xWriter.WriteAttributeString("Name", kpmMuhuratName.Text);
 
-
-            int iVal = 0;
-            int iVal1 = 0;
-            int iVal2 = 0;
             // The colon is a literal in these custom formats. A year of 2009, month 3 and day 30
             // give "2009:03:30". The time attributes below come out like "06:00:00".
             fVal = kpmDateFr.Value.Year.ToString("0000:") + kpmDateFr.Value.Month.ToString("00:") + kpmDateFr.Value.Day.ToString("00");
@@ -226,19 +200,16 @@ public partial class KpmForm : System.Windows.Forms.Form
             xWriter.WriteAttributeString("PlaceName", kpmPlaceName.Text);
 
             xWriter.WriteAttributeString("Latitude", kpmLatitude.Text);
-            iVal = kpmLatDir.SelectedIndex;
             // Directions are saved as the selected index in two digits, so N is "00" and S is
             // "01". East/West and East/West of UT follow the same rule, so reordering the combo
             // items changes the meaning of saved files.
-            xWriter.WriteAttributeString("LatitudeDir", iVal.ToString("00"));
+            xWriter.WriteAttributeString("LatitudeDir", kpmLatDir.SelectedIndex.ToString("00"));
             xWriter.WriteAttributeString("Longitude", kpmLongitude.Text);
-            iVal1 = kpmLongDir.SelectedIndex;
-            xWriter.WriteAttributeString("LongitudeDir", iVal1.ToString("00"));
+            xWriter.WriteAttributeString("LongitudeDir", kpmLongDir.SelectedIndex.ToString("00"));
 
             fVal = kpmTimeZone.Value.Hour.ToString("00:") + kpmTimeZone.Value.Minute.ToString("00:") + kpmTimeZone.Value.Second.ToString("00");
             xWriter.WriteAttributeString("TimeZone", fVal);
-            iVal2 = kpmTzUT.SelectedIndex;
-            xWriter.WriteAttributeString("TimeZoneDir", iVal2.ToString("00"));
+            xWriter.WriteAttributeString("TimeZoneDir", kpmTzUT.SelectedIndex.ToString("00"));
             xWriter.WriteAttributeString("EventName", Convert.ToString(kpmEventName.SelectedItem));
 
             xWriter.WriteEndElement();
@@ -320,38 +291,26 @@ public partial class KpmForm : System.Windows.Forms.Form
         /// Renders cInfoDB as a caption strip above the chart label and pastes the picture into the
         /// notes as a bitmap. cInfoDB holds the caption only while the picture is drawn.
         /// </summary>
-        void PasteChartViewAsBitmap(System.Windows.Forms.Label dg, String typeName)
+        void PasteChartViewAsBitmap(System.Windows.Forms.Label chart, String typeName)
         {
-            Bitmap clipBitmap = null;
-            System.Windows.Forms.DataFormats.Format iFormat = null;
-            Graphics myGraphics = null;
-            clipBitmap = null;
-            iFormat = null;
             cInfoDB.Text = kpmMuhuratName.Text + "    " + typeName + "      Event: " + kpmEventName.Text;
-            Size tempSize = cInfoDB.Size;
-            myGraphics = dg.CreateGraphics();
+            Size captionSize = cInfoDB.Size;
+            Graphics myGraphics = chart.CreateGraphics();
             // The bitmap height is the chart height plus the caption height. For example, a
             // 400-pixel chart with a 26-pixel caption gives 426.
-            clipBitmap = new Bitmap(dg.ClientSize.Width, dg.ClientSize.Height + tempSize.Height, myGraphics);
+            Bitmap clipBitmap = new Bitmap(chart.ClientSize.Width, chart.ClientSize.Height + captionSize.Height, myGraphics);
             myGraphics.Dispose();
-            {
-                System.Drawing.Size local1 = dg.ClientSize;
-                // The caption is cut to the chart width so it cannot draw past the bitmap edge.
-                int x = System.Math.Min(local1.Width, tempSize.Width);
-                Rectangle rectToDraw = new Rectangle(0, 0, x, tempSize.Height);
-                cInfoDB.DrawToBitmap(clipBitmap, rectToDraw);
-            }
-            {
-                System.Drawing.Size local2 = dg.ClientSize;
-                System.Drawing.Size local3 = dg.ClientSize;
-                System.Drawing.Rectangle rectToDraw2 = new System.Drawing.Rectangle(0, tempSize.Height, local3.Width, local2.Height);
-                dg.DrawToBitmap(clipBitmap, rectToDraw2);
-            }
+            // The caption is cut to the chart width so it cannot draw past the bitmap edge.
+            int x = System.Math.Min(chart.ClientSize.Width, captionSize.Width);
+            Rectangle rectToDraw = new Rectangle(0, 0, x, captionSize.Height);
+            cInfoDB.DrawToBitmap(clipBitmap, rectToDraw);
+            Rectangle rectToDraw2 = new Rectangle(0, captionSize.Height, chart.ClientSize.Width, chart.ClientSize.Height);
+            chart.DrawToBitmap(clipBitmap, rectToDraw2);
             // The picture goes through the system clipboard, so whatever the user had copied is
             // replaced.
             Clipboard.Clear();
             Clipboard.SetDataObject(clipBitmap);
-            iFormat = System.Windows.Forms.DataFormats.GetFormat(System.Windows.Forms.DataFormats.Bitmap);
+            System.Windows.Forms.DataFormats.Format iFormat = System.Windows.Forms.DataFormats.GetFormat(System.Windows.Forms.DataFormats.Bitmap);
             if (kpmRtfNotes.CanPaste(iFormat))
                 kpmRtfNotes.Paste(iFormat);
             cInfoDB.Text = "    ";
@@ -364,13 +323,8 @@ public partial class KpmForm : System.Windows.Forms.Form
         /// </summary>
         void PasteGridViewAsBitmap(System.Windows.Forms.DataGridView dg, String typeName)
         {
-            Bitmap clipBitmap = null;
-            System.Windows.Forms.DataFormats.Format iFormat = null;
-            Graphics myGraphics = null;
-            clipBitmap = null;
-            iFormat = null;
             cInfoDB.Text = kpmMuhuratName.Text + "    " + typeName + "      Event: " + kpmEventName.Text;
-            Size tempSize = cInfoDB.Size;
+            Size captionSize = cInfoDB.Size;
             Size tSize = dg.Size;
             Size pSize = dg.PreferredSize;
             // The width only ever grows, so a grid wider than its preferred size is not clipped.
@@ -378,30 +332,21 @@ public partial class KpmForm : System.Windows.Forms.Form
             {
                 pSize.Width = dg.Size.Width;
             }
-            int tHeight = dg.Size.Height;
-            int pHeight = pSize.Height;
             dg.Size = pSize;
-            myGraphics = dg.CreateGraphics();
-            clipBitmap = new Bitmap(dg.ClientSize.Width, dg.ClientSize.Height + tempSize.Height, myGraphics);
+            Graphics myGraphics = dg.CreateGraphics();
+            Bitmap clipBitmap = new Bitmap(dg.ClientSize.Width, dg.ClientSize.Height + captionSize.Height, myGraphics);
             myGraphics.Dispose();
-            {
-                System.Drawing.Size local1 = dg.ClientSize;
-                int x = System.Math.Min(local1.Width, tempSize.Width);
-                Rectangle rectToDraw = new Rectangle(0, 0, x, tempSize.Height);
-                cInfoDB.DrawToBitmap(clipBitmap, rectToDraw);
-            }
-            {
-                System.Drawing.Size local2 = dg.ClientSize;
-                System.Drawing.Size local3 = dg.ClientSize;
-                System.Drawing.Rectangle rectToDraw2 = new System.Drawing.Rectangle(0, tempSize.Height, local3.Width, local2.Height);
-                dg.DrawToBitmap(clipBitmap, rectToDraw2);
-            }
+            int x = System.Math.Min(dg.ClientSize.Width, captionSize.Width);
+            Rectangle rectToDraw = new Rectangle(0, 0, x, captionSize.Height);
+            cInfoDB.DrawToBitmap(clipBitmap, rectToDraw);
+            Rectangle rectToDraw2 = new Rectangle(0, captionSize.Height, dg.ClientSize.Width, dg.ClientSize.Height);
+            dg.DrawToBitmap(clipBitmap, rectToDraw2);
             // The original size is restored before the paste, so the on-screen layout is
             // unchanged.
             dg.Size = tSize;
             Clipboard.Clear();
             Clipboard.SetDataObject(clipBitmap);
-            iFormat = System.Windows.Forms.DataFormats.GetFormat(System.Windows.Forms.DataFormats.Bitmap);
+            System.Windows.Forms.DataFormats.Format iFormat = System.Windows.Forms.DataFormats.GetFormat(System.Windows.Forms.DataFormats.Bitmap);
             if (kpmRtfNotes.CanPaste(iFormat))
                 kpmRtfNotes.Paste(iFormat);
             cInfoDB.Text = "    ";
@@ -434,37 +379,13 @@ public partial class KpmForm : System.Windows.Forms.Form
 
         void kpmEventName_SelectedIndexChanged(System.Object sender, System.EventArgs e)
         {
-            IEnumerator enm;
-            String eHelp = null;
-            ArrayList retEStatement = null;
-            enm = null;
-            eHelp = null;
             // eventId is the position in the event list. The help tab is cleared and refilled with
             // that event's help text.
             eventId = kpmEventName.SelectedIndex;
-            retEStatement = pMuhuratAnalysis.GetEventHelp(eventId);
+            ArrayList eventHelp = pMuhuratAnalysis.GetEventHelp(eventId);
             bpRtfHelp.Clear();
-            {
-                enm = retEStatement.GetEnumerator();
-                // Walks the help lines by hand and disposes the enumerator the same way a foreach
-                // would.
-                try
-                {
-                    while (enm.MoveNext())
-                    {
-                        eHelp = (String)enm.Current;
-                        bpRtfHelp.AppendText(eHelp);
-                    }
-                }
-                finally
-                {
-                    IDisposable disp = enm as IDisposable;
-                    if (disp != null)
-                    {
-                        disp.Dispose();
-                    }
-                }
-            }
+            foreach (String eHelp in eventHelp)
+                bpRtfHelp.AppendText(eHelp);
         }
     }
 }
