@@ -53,15 +53,11 @@ namespace KpMuhuart
         {
             if (this.components != null) 
             {
-                System.IDisposable disposable = this.components;
-                if (disposable != null) 
-                {
-                    disposable.Dispose();
-                } 
+                this.components.Dispose();
             }
         }
 
-        protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
