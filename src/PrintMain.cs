@@ -24,27 +24,19 @@ partial class PrintMain
 
     public void PrintSub(EphCalcPlanet pChart, ValueType pTransit, int[] subList, Boolean filter)
     {
-        string pFile;
-        String pdfDir;
-        PdfContentByte cb;
-        ValueType pTime;
-
-        pFile= "";
-        cb = null;
-
         // Calculate data at the current index..
         pChart.Calculate();
 
         // FIle path...
-        pdfDir = "Reports/";
-        pFile = pdfDir + "Muhurat_Sub_";
-        if (filter == true)
+        String pdfDir = "Reports/";
+        string pFile = pdfDir + "Muhurat_Sub_";
+        if (filter)
             pFile = pFile + "F_";
         
-        pTime = pChart.GetDateTime();
+        ValueType pTime = pChart.GetDateTime();
         // pWriter is read on the next line, so InitPage must have created it by this point.
         InitPage(pChart, pFile, pTime, false); // No ending message
-        cb = pWriter.DirectContent;
+        PdfContentByte cb = pWriter.DirectContent;
         PrintSubAnalysis(pChart, cb, pTransit, subList, filter);   //No header.
 
         // Close the document..
@@ -60,21 +52,15 @@ partial class PrintMain
         String [] pTabStr,  // [0] = header row +  [ruleno*9] rows for rules + [9*NRules] = Remark
         int   nCols, int   nRules)           
     {
-        PdfPTable pTable;
-        float   [] colWidths;
-        String [] htable;
-        Font fnt = null;
-        pTable = null;
-        colWidths = null;
         int col;
 
-        fnt = FontFactory.GetFont(FontFactory.TIMES_ROMAN, 8);
+        Font fnt = FontFactory.GetFont(FontFactory.TIMES_ROMAN, 8);
         // Draw the table
-        pTable = new PdfPTable(nCols);
+        PdfPTable pTable = new PdfPTable(nCols);
 
         // Column widths and headers are fixed for six columns, so nCols must be 6 or these
         // assignments fail.
-        colWidths = new float[nCols];
+        float[] colWidths = new float[nCols];
         colWidths[0] = 5; // Object...
         colWidths[1] = 3; // SubL.
         colWidths[2] = 6; // +H
@@ -85,7 +71,7 @@ partial class PrintMain
         pTable.SetWidths(colWidths);
         pTable.WidthPercentage = 100;
 
-        htable = new String[nCols];
+        String[] htable = new String[nCols];
         htable[0] = "Object";
         htable[1] = "SubL";
         htable[2] = "  +H  ";
@@ -98,12 +84,10 @@ partial class PrintMain
             pTable.AddCell(new Phrase(htable[col], fnt));
         }
         Boolean isHdr = false;
-        String item = "";
 
         // Now populate data from the string array, skipping the header entry..
-        foreach (String s in pTabStr)
+        foreach (String item in pTabStr)
         {
-            item = s;
             // The first entry is skipped here because it was already shown in the header row.
             if (isHdr == false)
             {
@@ -120,12 +104,11 @@ partial class PrintMain
         grx.Stroke();
         
         // Print Remark as separete item. Its small..
-        item = "Remarks: " + pTabStr[nCols * nRules + 1];
+        String remark = "Remarks: " + pTabStr[nCols * nRules + 1];
 
-        PdfPTable pRemk;
-        pRemk = new PdfPTable(1);
+        PdfPTable pRemk = new PdfPTable(1);
         pRemk.WidthPercentage = 100;
-        pRemk.AddCell(new Phrase(item, fnt));
+        pRemk.AddCell(new Phrase(remark, fnt));
         pRemk.TotalWidth = wdtChart;
         // The remark is placed at a fixed height of 100, whatever the table's length.
         pRemk.WriteSelectedRows(0, -1, this.pDoc.Left, 100, grx);
