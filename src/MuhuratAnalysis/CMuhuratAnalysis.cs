@@ -141,18 +141,13 @@ namespace MuhuratAnalysis
         /// </summary>
         private ArrayList GetStringToList(string pStr)
         {
-            int x = 0;
-            string sTemp = null;
-            ArrayList pObj = null;
-            sTemp = "";
-            pObj = new ArrayList();
-            pObj.Clear();
-            sTemp = pStr.Substring(0, 1);
-            for (x = 1; x < pStr.Length; x++)
+            ArrayList pList = new ArrayList();
+            string sTemp = pStr.Substring(0, 1);
+            for (int x = 1; x < pStr.Length; x++)
             {
                 if (pStr[x] == ':')
                 {
-                    pObj.Add(Convert.ToByte(sTemp));
+                    pList.Add(Convert.ToByte(sTemp));
                     // Consumes the character after the colon here, so the loop's increment moves
                     // past it.
                     x = x + 1;
@@ -163,8 +158,8 @@ namespace MuhuratAnalysis
             }
             // A trailing colon leaves this empty, so it adds no value.
             if (sTemp.Length > 0)
-                pObj.Add(Convert.ToByte(sTemp));
-            return pObj;
+                pList.Add(Convert.ToByte(sTemp));
+            return pList;
         }
     }
 }
